@@ -1,0 +1,9 @@
+using CyleLix.ApiModels;
+
+namespace CyleLix.Client.Providers
+{
+    public interface IClientInfoProvider
+    {
+        ClientInfo GetClientInfo();
+    }
+}
