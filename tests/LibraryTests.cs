@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using System.Text.Json;
 using CyleLix.ApiResponses;
@@ -54,5 +55,13 @@ public class LibraryTests
         var info = new ExtendedClientInfoProvider(new ClientExtraInfoProvider("extra text")).GetClientInfo();
         Assert.Equal("extra text", info.ExtraInformation);
         Assert.Equal("1.5.1", info.ClientVersion);
+    }
+
+    [Fact]
+    public void ClientAssemblyCarriesProjectVersion()
+    {
+        var assembly = typeof(ClientRestService).Assembly;
+        Assert.Equal(new Version(1, 5, 0, 0), assembly.GetName().Version);
+        Assert.Equal("1.5.1", FileVersionInfo.GetVersionInfo(assembly.Location).FileVersion);
     }
 }
